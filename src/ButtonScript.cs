@@ -107,12 +107,12 @@ public class ButtonScript : MonoBehaviour
     {
         // Adjacency test: the tile plus one 85-unit step must land on the gap's current local
         // position. Unity's Vector3 == allows a very small tolerance, so tiny float drift still
-        // matches, but anything larger means no move. Example: a tile at (0, 3, 0) with the gap at
-        // (-85, 3, 0) takes this branch.
+        // matches, but anything larger means no move. Example: a tile at (0, 7, 0) with the gap at
+        // (-85, 7, 0) takes this branch.
         if (((Shuffle.blockListShared[1]).transform.localPosition + new Vector3(-85, 0, 0)) == (Shuffle.blockListShared[0]).transform.localPosition)
         {
             // The tile moves by the step and the gap by the opposite step, which swaps their
-            // positions. In the example the tile ends at (-85, 3, 0) and the gap at (0, 3, 0).
+            // positions. In the example the tile ends at (-85, 7, 0) and the gap at (0, 7, 0).
             // Both lines must change together, or the tile and gap end up overlapping or a cell is
             // left empty.
             SoundProgramming.shuffleAudioSource.Play();
@@ -143,7 +143,7 @@ public class ButtonScript : MonoBehaviour
 
         // Solved check runs after every tap, whether or not the tile moved. It compares tile 1
         // against one fixed local position and says nothing about the other tiles.
-        if ((Shuffle.blockListShared[1]).transform.localPosition == new Vector3(-8f, 7f, 0f))
+        if ((Shuffle.blockListShared[1]).transform.localPosition == new Vector3(-170f, 7f, 0f))
         {
             condition1 = true;
             // This is a second Play on the same AudioSource, so a move that lands the tile in
@@ -288,7 +288,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[5]. condition5 is true only at (-8, 3, 0).
+    /// Same swap as block1 for blockListShared[5]. condition5 is true only at (-170, -78, 0).
     /// </summary>
     public virtual void block5()
     {
@@ -317,7 +317,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[5]).transform.localPosition == new Vector3(-8f, 3f, 0f))
+        if ((Shuffle.blockListShared[5]).transform.localPosition == new Vector3(-170f, -78f, 0f))
         {
             condition5 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -329,7 +329,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[6]. condition6 is true only at (-85, 3, 0).
+    /// Same swap as block1 for blockListShared[6]. condition6 is true only at (-85, -78, 0).
     /// </summary>
     public virtual void block6()
     {
@@ -358,7 +358,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[6]).transform.localPosition == new Vector3(-85, 3f, 0f))
+        if ((Shuffle.blockListShared[6]).transform.localPosition == new Vector3(-85, -78f, 0f))
         {
             condition6 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -370,7 +370,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[7]. condition7 is true only at (0, 3, 0).
+    /// Same swap as block1 for blockListShared[7]. condition7 is true only at (0, -78, 0).
     /// </summary>
     public virtual void block7()
     {
@@ -399,7 +399,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[7]).transform.localPosition == new Vector3(0, 3f, 0f))
+        if ((Shuffle.blockListShared[7]).transform.localPosition == new Vector3(0, -78f, 0f))
         {
             condition7 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -411,7 +411,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[8]. condition8 is true only at (85, 3, 0).
+    /// Same swap as block1 for blockListShared[8]. condition8 is true only at (85, -78, 0).
     /// </summary>
     public virtual void block8()
     {
@@ -440,7 +440,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[8]).transform.localPosition == new Vector3(85, 3f, 0f))
+        if ((Shuffle.blockListShared[8]).transform.localPosition == new Vector3(85, -78f, 0f))
         {
             condition8 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -452,7 +452,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[9]. condition9 is true only at (-8, -1, 0).
+    /// Same swap as block1 for blockListShared[9]. condition9 is true only at (-170, -163, 0).
     /// </summary>
     public virtual void block9()
     {
@@ -481,7 +481,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[9]).transform.localPosition == new Vector3(-8f, -1f, 0f))
+        if ((Shuffle.blockListShared[9]).transform.localPosition == new Vector3(-170f, -163f, 0f))
         {
             condition9 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -493,7 +493,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[10]. condition10 is true only at (-85, -1, 0).
+    /// Same swap as block1 for blockListShared[10]. condition10 is true only at (-85, -163, 0).
     /// </summary>
     public virtual void block10()
     {
@@ -522,7 +522,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[10]).transform.localPosition == new Vector3(-85, -1f, 0f))
+        if ((Shuffle.blockListShared[10]).transform.localPosition == new Vector3(-85, -163f, 0f))
         {
             condition10 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -534,7 +534,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[11]. condition11 is true only at (0, -1, 0).
+    /// Same swap as block1 for blockListShared[11]. condition11 is true only at (0, -163, 0).
     /// </summary>
     public virtual void block11()
     {
@@ -563,7 +563,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[11]).transform.localPosition == new Vector3(0, -1f, 0f))
+        if ((Shuffle.blockListShared[11]).transform.localPosition == new Vector3(0, -163f, 0f))
         {
             condition11 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -575,7 +575,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[12]. condition12 is true only at (85, -1, 0).
+    /// Same swap as block1 for blockListShared[12]. condition12 is true only at (85, -163, 0).
     /// </summary>
     public virtual void block12()
     {
@@ -604,7 +604,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[12]).transform.localPosition == new Vector3(85, -1f, 0f))
+        if ((Shuffle.blockListShared[12]).transform.localPosition == new Vector3(85, -163f, 0f))
         {
             condition12 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -616,7 +616,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[13]. condition13 is true only at (-8, -5, 0).
+    /// Same swap as block1 for blockListShared[13]. condition13 is true only at (-170, -248, 0).
     /// </summary>
     public virtual void block13()
     {
@@ -645,7 +645,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[13]).transform.localPosition == new Vector3(-8f, -5f, 0f))
+        if ((Shuffle.blockListShared[13]).transform.localPosition == new Vector3(-170f, -248f, 0f))
         {
             condition13 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -657,7 +657,7 @@ public class ButtonScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Same swap as block1 for blockListShared[14]. condition14 is true only at (-85, -5, 0).
+    /// Same swap as block1 for blockListShared[14]. condition14 is true only at (-85, -248, 0).
     /// </summary>
     public virtual void block14()
     {
@@ -686,7 +686,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[14]).transform.localPosition == new Vector3(-85, -5f, 0f))
+        if ((Shuffle.blockListShared[14]).transform.localPosition == new Vector3(-85, -248f, 0f))
         {
             condition14 = true;
             SoundProgramming.shuffleAudioSource.Play();
@@ -699,7 +699,7 @@ public class ButtonScript : MonoBehaviour
 
     /// <summary>
     /// Same swap as block1 for blockListShared[15], the highest index read here, so the list needs
-    /// at least 16 entries. condition15 is true only at (0, -5, 0).
+    /// at least 16 entries. condition15 is true only at (0, -248, 0).
     /// </summary>
     public virtual void block15()
     {
@@ -728,7 +728,7 @@ public class ButtonScript : MonoBehaviour
             (Shuffle.blockListShared[0]).transform.localPosition += new Vector3(0, -85, 0);
         }
 
-        if ((Shuffle.blockListShared[15]).transform.localPosition == new Vector3(0, -5f, 0f))
+        if ((Shuffle.blockListShared[15]).transform.localPosition == new Vector3(0, -248f, 0f))
         {
             condition15 = true;
             SoundProgramming.shuffleAudioSource.Play();
