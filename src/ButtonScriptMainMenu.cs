@@ -257,6 +257,28 @@ public class ButtonScriptMainMenu : MonoBehaviour
         Application.LoadLevel("Shuffle5x5");
     }
 
+    public virtual void puzzle6x6()
+    {
+        SoundProgramming.buttonAudioSource.Play();
+        isPuzzle3x3 = false;
+        isPuzzle4x4 = false;
+        isPuzzle5x5 = false;
+        isPuzzle6x6 = true;
+        isPuzzle7x7 = false;
+        Application.LoadLevel("Shuffle6x6");
+    }
+
+    public virtual void puzzle7x7()
+    {
+        SoundProgramming.buttonAudioSource.Play();
+        isPuzzle3x3 = false;
+        isPuzzle4x4 = false;
+        isPuzzle5x5 = false;
+        isPuzzle6x6 = false;
+        isPuzzle7x7 = true;
+        Application.LoadLevel("Shuffle7x7");
+    }
+
 
     /// <summary>
     /// Counts the round as abandoned as soon as the dialog opens, even if the player then picks No.
@@ -397,6 +419,12 @@ public class ButtonScriptMainMenu : MonoBehaviour
 
         if (isPuzzle5x5)
             Application.LoadLevel("Shuffle5x5");
+
+        if (isPuzzle6x6)
+            Application.LoadLevel("Shuffle6x6");
+
+        if (isPuzzle7x7)
+            Application.LoadLevel("Shuffle7x7");
     }
 
     public virtual void gameplayModeScreen()
