@@ -76,12 +76,14 @@ public static class Player
     static bool Tap(string name)
     {
         string[] parts = name.Split('.');
+        if (parts.Length > 2)
+            return false;
         foreach (Component component in Engine.Components())
         {
             if (parts.Length == 2 && component.GetType().Name != parts[0])
                 continue;
             MethodInfo method = component.GetType().GetMethod(parts[^1], BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly, Type.EmptyTypes);
-            if (parts.Length <= 2 && method != null)
+            if (method != null)
             {
                 Engine.Call(component, method);
                 return true;
