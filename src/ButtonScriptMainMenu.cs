@@ -179,8 +179,8 @@ public class ButtonScriptMainMenu : MonoBehaviour
     }
 
     /// <summary>
-    /// Confirms the leave dialog; the destination was chosen earlier by mainMenuButtonInGame or
-    /// gameplayModesButtonInGame.
+    /// Confirms the leave dialog: the round is counted as abandoned, and the destination was chosen
+    /// earlier by mainMenuButtonInGame or gameplayModesButtonInGame.
     /// </summary>
     public virtual void yesButton()
     {
@@ -188,6 +188,38 @@ public class ButtonScriptMainMenu : MonoBehaviour
         // Time is restored before loading because the in-game leave buttons set it to zero and the
         // next scene would otherwise start frozen.
         Time.timeScale = 1;
+
+        if (isPuzzle3x3)
+        {
+            MainMenuScript.totalGameLeft3x3++;
+            PlayerPrefs.SetInt("totalGameLeft3x3", MainMenuScript.totalGameLeft3x3);
+        }
+        if (isPuzzle4x4)
+        {
+            MainMenuScript.totalGameLeft4x4++;
+            PlayerPrefs.SetInt("totalGameLeft4x4", MainMenuScript.totalGameLeft4x4);
+        }
+        if (isPuzzle5x5)
+        {
+            MainMenuScript.totalGameLeft5x5++;
+            PlayerPrefs.SetInt("totalGameLeft5x5", MainMenuScript.totalGameLeft5x5);
+        }
+        if (isPuzzle6x6)
+        {
+            MainMenuScript.totalGameLeft6x6++;
+            PlayerPrefs.SetInt("totalGameLeft6x6", MainMenuScript.totalGameLeft6x6);
+        }
+        if (isPuzzle7x7)
+        {
+            MainMenuScript.totalGameLeft7x7++;
+            PlayerPrefs.SetInt("totalGameLeft7x7", MainMenuScript.totalGameLeft7x7);
+        }
+        // Flags are cleared so a later leave or next-puzzle press cannot count this round again.
+        isPuzzle3x3 = false;
+        isPuzzle4x4 = false;
+        isPuzzle5x5 = false;
+        isPuzzle6x6 = false;
+        isPuzzle7x7 = false;
 
         // Both flags are cleared in each branch so a repeated tap cannot trigger the second load
         // as well.
@@ -208,8 +240,7 @@ public class ButtonScriptMainMenu : MonoBehaviour
 
 
     /// <summary>
-    /// Declining closes only the dialog; the abandon counter was already bumped when the dialog
-    /// opened.
+    /// Declining closes only the dialog; the round goes on and is not counted as abandoned.
     /// </summary>
     public virtual void noButton()
     {
@@ -281,7 +312,7 @@ public class ButtonScriptMainMenu : MonoBehaviour
 
 
     /// <summary>
-    /// Counts the round as abandoned as soon as the dialog opens, even if the player then picks No.
+    /// Opens the leave dialog; the round is counted as abandoned only if the player then picks Yes.
     /// </summary>
     public virtual void gameplayModesButtonInGame()
     {
@@ -290,37 +321,6 @@ public class ButtonScriptMainMenu : MonoBehaviour
         // behind it.
         Time.timeScale = 0;
 
-        if (isPuzzle3x3)
-        {
-            MainMenuScript.totalGameLeft3x3++;
-            PlayerPrefs.SetInt("totalGameLeft3x3", MainMenuScript.totalGameLeft3x3);
-        }
-        if (isPuzzle4x4)
-        {
-            MainMenuScript.totalGameLeft4x4++;
-            PlayerPrefs.SetInt("totalGameLeft4x4", MainMenuScript.totalGameLeft4x4);
-        }
-        if (isPuzzle5x5)
-        {
-            MainMenuScript.totalGameLeft5x5++;
-            PlayerPrefs.SetInt("totalGameLeft5x5", MainMenuScript.totalGameLeft5x5);
-        }
-        if (isPuzzle6x6)
-        {
-            MainMenuScript.totalGameLeft6x6++;
-            PlayerPrefs.SetInt("totalGameLeft6x6", MainMenuScript.totalGameLeft6x6);
-        }
-        if (isPuzzle7x7)
-        {
-            MainMenuScript.totalGameLeft7x7++;
-            PlayerPrefs.SetInt("totalGameLeft7x7", MainMenuScript.totalGameLeft7x7);
-        }
-        // Flags are cleared so a later leave or next-puzzle press cannot count this round again.
-        isPuzzle3x3 = false;
-        isPuzzle4x4 = false;
-        isPuzzle5x5 = false;
-        isPuzzle6x6 = false;
-        isPuzzle7x7 = false;
         // Records the destination for yesButton; exactly one of the two targets is set.
         GoToGameplayModes = true;
         GoToMainMenu = false;
@@ -332,37 +332,6 @@ public class ButtonScriptMainMenu : MonoBehaviour
     {
         SoundProgramming.buttonAudioSource.Play();
         Time.timeScale = 0;
-
-        if (isPuzzle3x3)
-        {
-            MainMenuScript.totalGameLeft3x3++;
-            PlayerPrefs.SetInt("totalGameLeft3x3", MainMenuScript.totalGameLeft3x3);
-        }
-        if (isPuzzle4x4)
-        {
-            MainMenuScript.totalGameLeft4x4++;
-            PlayerPrefs.SetInt("totalGameLeft4x4", MainMenuScript.totalGameLeft4x4);
-        }
-        if (isPuzzle5x5)
-        {
-            MainMenuScript.totalGameLeft5x5++;
-            PlayerPrefs.SetInt("totalGameLeft5x5", MainMenuScript.totalGameLeft5x5);
-        }
-        if (isPuzzle6x6)
-        {
-            MainMenuScript.totalGameLeft6x6++;
-            PlayerPrefs.SetInt("totalGameLeft6x6", MainMenuScript.totalGameLeft6x6);
-        }
-        if (isPuzzle7x7)
-        {
-            MainMenuScript.totalGameLeft7x7++;
-            PlayerPrefs.SetInt("totalGameLeft7x7", MainMenuScript.totalGameLeft7x7);
-        }
-        isPuzzle3x3 = false;
-        isPuzzle4x4 = false;
-        isPuzzle5x5 = false;
-        isPuzzle6x6 = false;
-        isPuzzle7x7 = false;
         GoToGameplayModes = false;
         GoToMainMenu = true;
         leaveScreen.SetActive(true);

@@ -92,7 +92,7 @@ public class Shuffle : MonoBehaviour
         // Example: deadline 60 and 12.7 seconds elapsed give 48 on the timer.
         gameplayTime = timeLeft - UnityBuiltins.parseInt(Time.timeSinceLevelLoad);
 
-        if (gameplayTime >= 0)
+        if (gameplayTime >= 0 && !puzzleSolved)
         {
             if (gameplayTime > 0)
             {
@@ -150,6 +150,8 @@ public class Shuffle : MonoBehaviour
             gameObject.SendMessage("adcaller");
             // The coroutine shows the effect for two seconds before freezing time and showing the
             // solved screen.
+            // A solved board stops the countdown, so the win effect cannot run into a loss.
+            puzzleSolved = true;
             StartCoroutine("puzzleSolvedFunc");
             MainMenuScript.totalPuzzleSolved4x4++;
             PlayerPrefs.SetInt("totalPuzzleSolved4x4", MainMenuScript.totalPuzzleSolved4x4);

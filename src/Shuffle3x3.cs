@@ -81,7 +81,7 @@ public class Shuffle3x3 : MonoBehaviour
         // Whole seconds remaining; this goes negative once the deadline has passed.
         gameplayTime = timeLeft - (int)Time.timeSinceLevelLoad;
 
-        if (gameplayTime >= 0)
+        if (gameplayTime >= 0 && puzzleSolved == false)
         {
             if (gameplayTime > 0)
             {
@@ -123,6 +123,8 @@ public class Shuffle3x3 : MonoBehaviour
             ButtonScript3x3.condition8 = false;
 
             gameObject.SendMessage("adcaller");
+            // A solved board stops the countdown, so the win effect cannot run into a loss.
+            puzzleSolved = true;
             StartCoroutine("puzzleSolvedFunc");
 
             MainMenuScript.totalPuzzleSolved3x3 = MainMenuScript.totalPuzzleSolved3x3 + 1;

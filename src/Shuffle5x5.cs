@@ -79,7 +79,7 @@ public class Shuffle5x5 : MonoBehaviour
 
         // A negative remainder skips both branches, so nothing fires after the first frame at
         // zero.
-        if (gameplayTime >= 0)
+        if (gameplayTime >= 0 && puzzleSolved == false)
         {
             if (gameplayTime > 0)
             {
@@ -155,6 +155,8 @@ public class Shuffle5x5 : MonoBehaviour
             // loss branch.
             gameObject.SendMessage("adcaller");
 
+            // A solved board stops the countdown, so the win effect cannot run into a loss.
+            puzzleSolved = true;
             StartCoroutine("puzzleSolvedFunc");
 
             MainMenuScript.totalPuzzleSolved5x5 = MainMenuScript.totalPuzzleSolved5x5 + 1;

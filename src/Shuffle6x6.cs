@@ -73,7 +73,7 @@ public class Shuffle6x6 : MonoBehaviour
             SoundProgramming.timeAlertAudioSource.Play();
             timeRunOutTag.active = true;
         }
-        if (gameplayTime >= 0)
+        if (gameplayTime >= 0 && puzzleSolved == false)
         {
             if (gameplayTime > 0)
             {
@@ -166,6 +166,8 @@ public class Shuffle6x6 : MonoBehaviour
             ButtonScript6x6.condition34 = false;
             ButtonScript6x6.condition35 = false;
 
+            // A solved board stops the countdown, so the win effect cannot run into a loss.
+            puzzleSolved = true;
             StartCoroutine("puzzleSolvedFunc");
 
             MainMenuScript.totalPuzzleSolved6x6 = MainMenuScript.totalPuzzleSolved6x6 + 1;

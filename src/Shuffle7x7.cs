@@ -74,7 +74,7 @@ public class Shuffle7x7 : MonoBehaviour
             timeRunOutTag.active = true;
         }
 
-        if (gameplayTime >= 0)
+        if (gameplayTime >= 0 && puzzleSolved == false)
         {
             if (gameplayTime > 0)
             {
@@ -192,6 +192,8 @@ public class Shuffle7x7 : MonoBehaviour
             ButtonScript7x7.condition47 = false;
             ButtonScript7x7.condition48 = false;
 
+            // A solved board stops the countdown, so the win effect cannot run into a loss.
+            puzzleSolved = true;
             StartCoroutine("puzzleSolvedFunc");
 
             MainMenuScript.totalPuzzleSolved7x7 = MainMenuScript.totalPuzzleSolved7x7 + 1;

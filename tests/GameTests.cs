@@ -237,6 +237,7 @@ public class RoundTests : GameTest
     public void BringingTheLastTileHomeWinsOnce(int n)
     {
         Open(n);
+        Type($"wait {60 * (n - 2) - 2}");
         OneSlideFromSolved();
         TapEveryTileHome(n);
         Assert.Equal(1, Stat($"totalPuzzleSolved{n}x{n}"));
@@ -323,10 +324,11 @@ public class RoundTests : GameTest
         Type("gameplayModesButtonInGame");
         Assert.True(Shown("leaveScreen"));
         Assert.Equal(0, Time.timeScale);
-        Assert.Equal(1, Stat($"totalGameLeft{n}x{n}"));
         Type("noButton");
         Assert.False(Shown("leaveScreen"));
         Assert.Equal($"Shuffle{n}x{n}", Scene);
+        Assert.Equal(0, Stat($"totalGameLeft{n}x{n}"));
+        Assert.True(Selected(n));
         Type("mainMenuButtonInGame", "yesButton");
         Assert.Equal(1, Stat($"totalGameLeft{n}x{n}"));
         Assert.Equal("Main Menu Screen", Scene);
