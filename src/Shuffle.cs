@@ -21,13 +21,13 @@ public class Shuffle : MonoBehaviour
 
     public List<GameObject> blockList = new List<GameObject>();
     [System.NonSerialized]
-    public static int negX = (int)-85;
+    public static int negX = -85;
     [System.NonSerialized]
-    public static int posX = (int)85;
+    public static int posX = 85;
     [System.NonSerialized]
-    public static int negY = (int)-85;
+    public static int negY = -85;
     [System.NonSerialized]
-    public static int posY = (int)85;
+    public static int posY = 85;
 
     int random;
     int i;

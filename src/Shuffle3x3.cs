@@ -1,5 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI; // Add for Text.
+using UnityEngine.UI;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -27,13 +27,13 @@ public class Shuffle3x3 : MonoBehaviour
     public GameObject gameOverScreen;
 
     [System.NonSerialized]
-    public static int negX = (int)(-1f * 1f * 1f * 12f * 7f);
+    public static int negX = -84;
     [System.NonSerialized]
-    public static int posX = (int)(1f * 1f * 1f * 12f * 7f);
+    public static int posX = 84;
     [System.NonSerialized]
-    public static int negY = (int)(-1f * 1f * 1f * 12f * 7f);
+    public static int negY = -84;
     [System.NonSerialized]
-    public static int posY = (int)(1f * 1f * 1f * 12f * 7f);
+    public static int posY = 84;
 
     private int random;
     private int i;

@@ -1,5 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI; // Add for Text.
+using UnityEngine.UI;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -28,13 +28,13 @@ public class Shuffle5x5 : MonoBehaviour
     public GameObject adcaller;
 
     [System.NonSerialized]
-    public static int negX = (int)(-3f * 5f * 5f);
+    public static int negX = -75;
     [System.NonSerialized]
-    public static int posX = (int)(3f * 5f * 5f);
+    public static int posX = 75;
     [System.NonSerialized]
-    public static int negY = (int)(-3f * 5f * 5f);
+    public static int negY = -75;
     [System.NonSerialized]
-    public static int posY = (int)(3f * 5f * 5f);
+    public static int posY = 75;
 
     private int random;
     private int i;

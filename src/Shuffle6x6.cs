@@ -26,13 +26,13 @@ public class Shuffle6x6 : MonoBehaviour
     public GameObject timeRunOutTag;
 
     [System.NonSerialized]
-    public static int negX = (int)(-4f * 6f / 6f);
+    public static int negX = -4;
     [System.NonSerialized]
-    public static int posX = (int)(4f * 6f / 6f);
+    public static int posX = 4;
     [System.NonSerialized]
-    public static int negY = (int)(-4f * 6f / 6f);
+    public static int negY = -4;
     [System.NonSerialized]
-    public static int posY = (int)(4f * 6f / 6f);
+    public static int posY = 4;
 
 
     private int random;

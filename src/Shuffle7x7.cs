@@ -25,13 +25,13 @@ public class Shuffle7x7 : MonoBehaviour
     public GameObject timeRunOutTag;
 
     [System.NonSerialized]
-    public static int negX = (int)(-4f * 7f / 7f);
+    public static int negX = -4;
     [System.NonSerialized]
-    public static int posX = (int)(4f * 7f / 7f);
+    public static int posX = 4;
     [System.NonSerialized]
-    public static int negY = (int)(-4f * 7f / 7f);
+    public static int negY = -4;
     [System.NonSerialized]
-    public static int posY = (int)(4f * 7f / 7f);
+    public static int posY = 4;
 
     private int random;
     private int i;
