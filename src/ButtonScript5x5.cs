@@ -1,8 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityScript.Lang;
 
 /// <summary>
 /// Click handlers for the 5x5 board. Shuffle5x5.blockListShared5x5 keeps the empty slot at index 0
