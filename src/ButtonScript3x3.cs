@@ -75,7 +75,7 @@ public class ButtonScript3x3 : UnityEngine.MonoBehaviour
 	{
 		ButtonScriptMainMenu.isPuzzle3x3 = false;
 		ButtonScriptMainMenu.isPuzzle4x4 = false;
-		ButtonScriptMainMenu.isPuzzle3x3 = false;
+		ButtonScriptMainMenu.isPuzzle5x5 = false;
 		ButtonScriptMainMenu.isPuzzle6x6 = false;
 		ButtonScriptMainMenu.isPuzzle7x7 = false;
 		UnityEngine.Application.LoadLevel("Main Menu Screen");
@@ -89,7 +89,7 @@ public class ButtonScript3x3 : UnityEngine.MonoBehaviour
 	{
 		ButtonScriptMainMenu.isPuzzle3x3 = false;
 		ButtonScriptMainMenu.isPuzzle4x4 = false;
-		ButtonScriptMainMenu.isPuzzle3x3 = false;
+		ButtonScriptMainMenu.isPuzzle5x5 = false;
 		ButtonScriptMainMenu.isPuzzle6x6 = false;
 		ButtonScriptMainMenu.isPuzzle7x7 = false;
 		UnityEngine.Application.LoadLevel("Gameplay Mode Screen");

@@ -114,7 +114,7 @@ public class ButtonScript7x7 : MonoBehaviour
         ButtonScriptMainMenu.isPuzzle3x3 = false;
         ButtonScriptMainMenu.isPuzzle4x4 = false;
         ButtonScriptMainMenu.isPuzzle5x5 = false;
-        ButtonScriptMainMenu.isPuzzle7x7 = false;
+        ButtonScriptMainMenu.isPuzzle6x6 = false;
         ButtonScriptMainMenu.isPuzzle7x7 = false;
         SceneManager.LoadScene(0);
     }
@@ -130,7 +130,7 @@ public class ButtonScript7x7 : MonoBehaviour
         ButtonScriptMainMenu.isPuzzle3x3 = false;
         ButtonScriptMainMenu.isPuzzle4x4 = false;
         ButtonScriptMainMenu.isPuzzle5x5 = false;
-        ButtonScriptMainMenu.isPuzzle7x7 = false;
+        ButtonScriptMainMenu.isPuzzle6x6 = false;
         ButtonScriptMainMenu.isPuzzle7x7 = false;
         SceneManager.LoadScene(2);
     }

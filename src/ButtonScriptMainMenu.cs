@@ -135,7 +135,7 @@ public class ButtonScriptMainMenu : MonoBehaviour
         PlayerPrefs.SetInt("totalPuzzleSolved4x4", MainMenuScript.totalPuzzleSolved4x4);
         PlayerPrefs.SetInt("totalPuzzleSolved5x5", MainMenuScript.totalPuzzleSolved5x5);
         PlayerPrefs.SetInt("totalPuzzleSolved6x6", MainMenuScript.totalPuzzleSolved6x6);
-        PlayerPrefs.SetInt("totalPuzzleSolved7x7", MainMenuScript.totalPuzzleSolved6x6);
+        PlayerPrefs.SetInt("totalPuzzleSolved7x7", MainMenuScript.totalPuzzleSolved7x7);
         PlayerPrefs.SetInt("totalPuzzleLose3x3", MainMenuScript.totalPuzzleLose3x3);
         PlayerPrefs.SetInt("totalPuzzleLose4x4", MainMenuScript.totalPuzzleLose4x4);
         PlayerPrefs.SetInt("totalPuzzleLose5x5", MainMenuScript.totalPuzzleLose5x5);
