@@ -13,11 +13,12 @@ public static class Player
     public const float Frame = 1f / 30;
 
     /// <summary>
-    /// Where each board's cells lie: the top-left cell and the pitch.
+    /// Where each board's cells lie: the top-left cell and the pitch, the round's own step.
     /// </summary>
     public static readonly Dictionary<int, (float left, float top, float pitch)> Grids = new Dictionary<int, (float, float, float)>
     {
-        [3] = (-80, 60, 84), [4] = (-170, 7, 85), [5] = (-150, 98, 75), [6] = (-8, 7, 4), [7] = (-8, 7, 4),
+        [3] = (-80, 60, Shuffle3x3.posX), [4] = (-170, 7, Shuffle.posX), [5] = (-150, 98, Shuffle5x5.posX),
+        [6] = (-8, 7, Shuffle6x6.posX), [7] = (-8, 7, Shuffle7x7.posX),
     };
 
     // What the view shows of the loaded scene; its builder sets them.
